@@ -11,6 +11,7 @@ namespace speech2
             Load += Form1_Load;
             SizeChanged += Form1_SizeChanged;
             InitializeComponent();
+            PrintDocument1.PrintPage += PrintDocument1_PrintPage;
         }
     }
 }

@@ -405,6 +405,11 @@ namespace speech2
                 PrintDocument1.Print();
         }
 
+        private void PrintDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            e.Graphics.DrawString(RichTextBox1.Text, RichTextBox1.Font, Brushes.Black, e.MarginBounds);
+        }
+
         private void TestSpeechToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SpVoice voiceObj = new SpVoice();

@@ -23,5 +23,28 @@ namespace speech2.Tests
                 pad.Spoke();
             }
         }
+
+        [Fact]
+        public void Print_puts_the_page_text_on_the_printed_page()
+        {
+            string folder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            DateTime before = DateTime.Now.AddSeconds(-1);
+            using (var pad = new Pad("hello printer\nsecond printed line"))
+                pad.Answering(pad.Form.PrintToolStripMenuItem1.PerformClick, "OK");
+            string text = "";
+            for (var clock = Stopwatch.StartNew(); clock.Elapsed.TotalSeconds < 60 && !text.Contains("second"); Thread.Sleep(500))
+            {
+                string pdf = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf").FirstOrDefault(f => File.GetLastWriteTime(f) > before) : null;
+                if (pdf == null)
+                    continue;
+                var info = new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
+                using (Process pdftotext = Process.Start(info))
+                {
+                    text = pdftotext.StandardOutput.ReadToEnd();
+                    pdftotext.WaitForExit();
+                }
+            }
+            Assert.Equal(new[] { "hello printer", "second printed line" }, text.Split(new[] { '\n', '\f' }, StringSplitOptions.RemoveEmptyEntries));
+        }
     }
 }

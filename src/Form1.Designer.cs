@@ -630,7 +630,7 @@ namespace speech2
             this.ToolStripButton9.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ToolStripButton9.Name = "ToolStripButton9";
             this.ToolStripButton9.Size = new System.Drawing.Size(23, 22);
-            this.ToolStripButton9.Text = "Underline";
+            this.ToolStripButton9.Text = "Italic";
             //
             //ToolStripButton10
             //

@@ -99,7 +99,9 @@ namespace speech2
             SpVoice voiceObj = new SpVoice();
             voiceObj.Speak("FIND", SpeechVoiceSpeakFlags.SVSFDefault);
             st = Microsoft.VisualBasic.Interaction.InputBox("Enter String To Find", "", "");
-            RichTextBox1.Find(st);
+            int found = RichTextBox1.Find(st);
+            if (found >= 0)
+                RichTextBox1.Select(found, st.Length);
         }
 
         private void SpeakAllToolStripMenuItem_Click(object sender, EventArgs e)

@@ -46,5 +46,19 @@ namespace speech2.Tests
             }
             Assert.Equal(new[] { "hello printer", "second printed line" }, text.Split(new[] { '\n', '\f' }, StringSplitOptions.RemoveEmptyEntries));
         }
+
+        [Fact]
+        public void Find_selects_the_match_and_leaves_the_selection_when_there_is_none()
+        {
+            using (var pad = new Pad("hello world"))
+            {
+                pad.Answering(pad.Form.FindToolStripMenuItem.PerformClick, "OK:world");
+                Assert.Equal("world", pad.Page.SelectedText);
+                pad.Page.Select(0, 5);
+                pad.Answering(pad.Form.FindToolStripMenuItem.PerformClick, "OK:absent");
+                Assert.Equal("hello", pad.Page.SelectedText);
+                pad.Spoke("FIND", "FIND");
+            }
+        }
     }
 }

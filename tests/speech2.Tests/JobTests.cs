@@ -106,7 +106,9 @@ namespace speech2.Tests
             {
                 pad.Answering(pad.Form.ExitToolStripMenuItem1.PerformClick, "Yes", "Save:" + pad.File("last.rtf"));
                 Assert.True(pad.Form.IsDisposed);
-                Assert.StartsWith("{\\rtf", File.ReadAllText(pad.File("last.rtf")));
+                string rich = File.ReadAllText(pad.File("last.rtf"));
+                Assert.StartsWith("{\\rtf", rich);
+                Assert.Contains("last words", rich);
                 pad.Spoke("EXIT");
             }
             using (var pad = new Pad("not kept"))

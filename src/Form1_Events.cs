@@ -99,7 +99,7 @@ namespace speech2
             SpVoice voiceObj = new SpVoice();
             voiceObj.Speak("FIND", SpeechVoiceSpeakFlags.SVSFDefault);
             st = Microsoft.VisualBasic.Interaction.InputBox("Enter String To Find", "", "");
-            int found = RichTextBox1.Find(st);
+            int found = st != "" ? RichTextBox1.Find(st) : -1;
             if (found >= 0)
                 RichTextBox1.Select(found, st.Length);
         }

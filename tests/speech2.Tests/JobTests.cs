@@ -184,7 +184,10 @@ namespace speech2.Tests
                 pad.Page.Select(0, 5);
                 pad.Answering(pad.Form.FindToolStripMenuItem.PerformClick, "OK:absent");
                 Assert.Equal("hello", pad.Page.SelectedText);
-                pad.Spoke("FIND", "FIND");
+                pad.Answering(pad.Form.FindToolStripMenuItem.PerformClick, "Cancel");
+                Assert.True(pad.Form.Visible);
+                Assert.Equal("hello", pad.Page.SelectedText);
+                pad.Spoke("FIND", "FIND", "FIND");
             }
         }
 

@@ -15,9 +15,15 @@ namespace speech2
                 if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     string st = SaveFileDialog1.FileName;
-                    RichTextBox1.SaveFile(st, RichTextBoxStreamType.RichText);
+                    RichTextBox1.SaveFile(st, StreamType(st));
                 }
             }
+        }
+
+        // Rich text for .rtf files, plain text for the rest.
+        private static RichTextBoxStreamType StreamType(string file)
+        {
+            return file.EndsWith(".rtf", StringComparison.OrdinalIgnoreCase) ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText;
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -30,18 +36,19 @@ namespace speech2
         {
             SpVoice voiceObj = new SpVoice();
             voiceObj.Speak("NEW", SpeechVoiceSpeakFlags.SVSFDefault);
-            if (Microsoft.VisualBasic.Interaction.MsgBox("Do you want to save", Microsoft.VisualBasic.MsgBoxStyle.YesNoCancel, null) == Microsoft.VisualBasic.MsgBoxResult.Yes)
+            Microsoft.VisualBasic.MsgBoxResult answer = Microsoft.VisualBasic.Interaction.MsgBox("Do you want to save", Microsoft.VisualBasic.MsgBoxStyle.YesNoCancel, null);
+            if (answer == Microsoft.VisualBasic.MsgBoxResult.Yes)
             {
                 SaveFileDialog1.Filter = "word files|*.rtf|text files|*.txt";
                 if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     string st = SaveFileDialog1.FileName;
-                    RichTextBox1.SaveFile(st, RichTextBoxStreamType.PlainText);
+                    RichTextBox1.SaveFile(st, StreamType(st));
+                    RichTextBox1.BackColor = Color.White;
+                    RichTextBox1.Clear();
                 }
-                RichTextBox1.BackColor = Color.White;
-                RichTextBox1.Clear();
             }
-            else
+            else if (answer == Microsoft.VisualBasic.MsgBoxResult.No)
             {
                 RichTextBox1.BackColor = Color.White;
                 RichTextBox1.Clear();
@@ -120,8 +127,8 @@ namespace speech2
         {
             SpVoice voiceObj = new SpVoice();
             voiceObj.Speak("CHANGE FONT", SpeechVoiceSpeakFlags.SVSFDefault);
-            FontDialog1.ShowDialog();
-            RichTextBox1.SelectionFont = FontDialog1.Font;
+            if (FontDialog1.ShowDialog() == DialogResult.OK)
+                RichTextBox1.SelectionFont = FontDialog1.Font;
         }
         //===========================================tool stip applications==============
 
@@ -133,21 +140,22 @@ namespace speech2
             OpenFileDialog1.Filter = "word files|*.rtf|text files|*.txt|allfiles|*.*";
             if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                if (Microsoft.VisualBasic.Interaction.MsgBox("Do you want to save previous file ", Microsoft.VisualBasic.MsgBoxStyle.YesNoCancel, null) == Microsoft.VisualBasic.MsgBoxResult.Yes)
+                Microsoft.VisualBasic.MsgBoxResult answer = Microsoft.VisualBasic.Interaction.MsgBox("Do you want to save previous file ", Microsoft.VisualBasic.MsgBoxStyle.YesNoCancel, null);
+                if (answer == Microsoft.VisualBasic.MsgBoxResult.Yes)
                 {
                     SaveFileDialog1.Filter = "word files|*.rtf|text files|*.txt";
                     if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
                     {
                         string st = SaveFileDialog1.FileName;
-                        RichTextBox1.SaveFile(st, RichTextBoxStreamType.PlainText);
+                        RichTextBox1.SaveFile(st, StreamType(st));
                         str = OpenFileDialog1.FileName;
-                        RichTextBox1.LoadFile(str, RichTextBoxStreamType.PlainText);
+                        RichTextBox1.LoadFile(str, StreamType(str));
                     }
                 }
-                else
+                else if (answer == Microsoft.VisualBasic.MsgBoxResult.No)
                 {
                     str = OpenFileDialog1.FileName;
-                    RichTextBox1.LoadFile(str, RichTextBoxStreamType.PlainText);
+                    RichTextBox1.LoadFile(str, StreamType(str));
                 }
             }
         }
@@ -161,7 +169,7 @@ namespace speech2
             if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 st = SaveFileDialog1.FileName;
-                RichTextBox1.SaveFile(st, RichTextBoxStreamType.PlainText);
+                RichTextBox1.SaveFile(st, StreamType(st));
             }
         }
 
@@ -179,15 +187,15 @@ namespace speech2
                     if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
                     {
                         string st = SaveFileDialog1.FileName;
-                        RichTextBox1.SaveFile(st, RichTextBoxStreamType.PlainText);
+                        RichTextBox1.SaveFile(st, StreamType(st));
                         str = OpenFileDialog1.FileName;
-                        RichTextBox1.LoadFile(str, RichTextBoxStreamType.PlainText);
+                        RichTextBox1.LoadFile(str, StreamType(str));
                     }
                 }
                 else
                 {
                     str = OpenFileDialog1.FileName;
-                    RichTextBox1.LoadFile(str, RichTextBoxStreamType.PlainText);
+                    RichTextBox1.LoadFile(str, StreamType(str));
                 }
             }
         }
@@ -201,7 +209,7 @@ namespace speech2
             if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 st = SaveFileDialog1.FileName;
-                RichTextBox1.SaveFile(st, RichTextBoxStreamType.RichText);
+                RichTextBox1.SaveFile(st, StreamType(st));
             }
         }
 
@@ -242,14 +250,14 @@ namespace speech2
             {
                 SpVoice voiceObj = new SpVoice();
                 voiceObj.Speak("BOLD", SpeechVoiceSpeakFlags.SVSFDefault);
-                RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont, System.Drawing.FontStyle.Bold);
+                RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont ?? RichTextBox1.Font, System.Drawing.FontStyle.Bold);
                 flg = 1;
             }
             else
             {
                 SpVoice voiceObj = new SpVoice();
                 voiceObj.Speak("REGULAR", SpeechVoiceSpeakFlags.SVSFDefault);
-                RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont, System.Drawing.FontStyle.Regular);
+                RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont ?? RichTextBox1.Font, System.Drawing.FontStyle.Regular);
                 flg = 0;
             }
         }
@@ -260,14 +268,14 @@ namespace speech2
             {
                 SpVoice voiceObj = new SpVoice();
                 voiceObj.Speak("ITALIC", SpeechVoiceSpeakFlags.SVSFDefault);
-                RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont, System.Drawing.FontStyle.Italic);
+                RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont ?? RichTextBox1.Font, System.Drawing.FontStyle.Italic);
                 flg1 = 1;
             }
             else
             {
                 SpVoice voiceObj = new SpVoice();
                 voiceObj.Speak("REGULAR", SpeechVoiceSpeakFlags.SVSFDefault);
-                RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont, System.Drawing.FontStyle.Regular);
+                RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont ?? RichTextBox1.Font, System.Drawing.FontStyle.Regular);
                 flg1 = 0;
             }
         }
@@ -278,14 +286,14 @@ namespace speech2
             {
                 SpVoice voiceObj = new SpVoice();
                 voiceObj.Speak("UNDERLINE", SpeechVoiceSpeakFlags.SVSFDefault);
-                RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont, System.Drawing.FontStyle.Underline);
+                RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont ?? RichTextBox1.Font, System.Drawing.FontStyle.Underline);
                 flg2 = 1;
             }
             else
             {
                 SpVoice voiceObj = new SpVoice();
                 voiceObj.Speak("REGULAR", SpeechVoiceSpeakFlags.SVSFDefault);
-                RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont, System.Drawing.FontStyle.Regular);
+                RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont ?? RichTextBox1.Font, System.Drawing.FontStyle.Regular);
                 flg2 = 0;
             }
         }
@@ -370,8 +378,8 @@ namespace speech2
 
         private void MoreToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            ColorDialog1.ShowDialog();
-            RichTextBox1.ForeColor = ColorDialog1.Color;
+            if (ColorDialog1.ShowDialog() == DialogResult.OK)
+                RichTextBox1.ForeColor = ColorDialog1.Color;
         }
         //======================================Context Menu=========================================
         private void CutToolStripMenuItem_Click(object sender, EventArgs e)
@@ -397,8 +405,8 @@ namespace speech2
 
         private void ColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ColorDialog1.ShowDialog();
-            RichTextBox1.SelectionColor = ColorDialog1.Color;
+            if (ColorDialog1.ShowDialog() == DialogResult.OK)
+                RichTextBox1.SelectionColor = ColorDialog1.Color;
         }
 
         private void PrintToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -456,7 +464,7 @@ namespace speech2
 
         private void Form1_SizeChanged(object sender, EventArgs e)
         {
-            RichTextBox1.Size = this.Size;
+            RichTextBox1.Size = new Size(this.ClientSize.Width, this.ClientSize.Height - RichTextBox1.Top);
         }
     }
 }

@@ -25,7 +25,7 @@ namespace speech2.Tests
         }
 
         [Fact]
-        public void New_saves_the_page_as_plain_text_when_asked_then_clears_it()
+        public void New_saves_the_page_when_asked_then_clears_it_and_keeps_it_on_cancel()
         {
             using (var pad = new Pad("first page"))
             {
@@ -39,12 +39,17 @@ namespace speech2.Tests
                 pad.Answering(pad.Form.NewToolStripMenuItem1.PerformClick, "No");
                 Assert.Equal("", pad.Page.Text);
                 Assert.Single(Directory.GetFiles(pad.Dir, "*.txt"));
-                pad.Spoke("NEW", "NEW");
+
+                pad.Page.Text = "kept page";
+                pad.Answering(pad.Form.NewToolStripMenuItem1.PerformClick, "Cancel");
+                pad.Answering(pad.Form.NewToolStripMenuItem1.PerformClick, "Yes", "Cancel");
+                Assert.Equal("kept page", pad.Page.Text);
+                pad.Spoke("NEW", "NEW", "NEW", "NEW");
             }
         }
 
         [Fact]
-        public void Open_loads_the_chosen_file_after_asking_to_save_the_previous_one()
+        public void Open_loads_the_chosen_file_after_asking_to_save_the_previous_one_and_not_on_cancel()
         {
             using (var pad = new Pad("previous"))
             {
@@ -57,17 +62,24 @@ namespace speech2.Tests
                 pad.Answering(pad.Form.ToolStripButton1.PerformClick, "Open:" + pad.File("b.txt"), "No");
                 Assert.Equal("from file b", pad.Page.Text);
                 Assert.Equal(3, Directory.GetFiles(pad.Dir, "*.txt").Length);
-                pad.Spoke("OPEN", "OPEN");
+
+                pad.Page.Text = "unsaved";
+                pad.Answering(pad.Form.OpenToolStripMenuItem1.PerformClick, "Open:" + pad.File("a.txt"), "Cancel");
+                Assert.Equal("unsaved", pad.Page.Text);
+                File.WriteAllText(pad.File("c.rtf"), @"{\rtf1\ansi{\fonttbl\f0\fswiss Arial;}\f0 from {\b file} c\par}");
+                pad.Answering(pad.Form.ToolStripButton1.PerformClick, "Open:" + pad.File("c.rtf"), "No");
+                Assert.Equal("from file c", pad.Page.Text.TrimEnd('\n'));
+                pad.Spoke("OPEN", "OPEN", "OPEN", "OPEN");
             }
         }
 
         [Fact]
-        public void Save_writes_plain_text_from_the_menu_and_rich_text_from_the_toolbar()
+        public void Save_writes_rich_text_to_rtf_files_and_plain_text_to_the_rest_from_menu_and_toolbar()
         {
             using (var pad = new Pad("saved words"))
             {
-                pad.Answering(pad.Form.SaveToolStripMenuItem1.PerformClick, "Save:" + pad.File("plain.txt"));
-                pad.Answering(pad.Form.ToolStripButton2.PerformClick, "Save:" + pad.File("rich.rtf"));
+                pad.Answering(pad.Form.SaveToolStripMenuItem1.PerformClick, "Save:" + pad.File("rich.rtf"));
+                pad.Answering(pad.Form.ToolStripButton2.PerformClick, "Save:" + pad.File("plain.txt"));
                 Assert.Equal(new[] { "saved words" }, File.ReadAllLines(pad.File("plain.txt")));
                 string rich = File.ReadAllText(pad.File("rich.rtf"));
                 Assert.StartsWith("{\\rtf", rich);
@@ -299,13 +311,14 @@ namespace speech2.Tests
         }
 
         [Fact]
-        public void Resizing_the_window_resizes_the_page()
+        public void Resizing_the_window_fits_the_page_to_it_below_the_toolbar()
         {
             using (var pad = new Pad())
             {
                 pad.Form.Size = new Size(800, 600);
                 Application.DoEvents();
-                Assert.Equal(new Size(800, 600), pad.Page.Size);
+                Assert.Equal(pad.Form.ClientSize.Width, pad.Page.Width);
+                Assert.Equal(pad.Form.ClientSize.Height, pad.Page.Bottom);
             }
         }
     }

@@ -44,8 +44,8 @@ namespace speech2
         private System.Windows.Forms.ToolStripMenuItem _OptionsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem _FindToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem _noneToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem _SadsaToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem _SadsaToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem _BlueToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem _GreenToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem _HotPinkToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem _RedToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem _GoldToolStripMenuItem;
@@ -113,8 +113,8 @@ namespace speech2
             this.CustomizeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.OptionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.noneToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.SadsaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.SadsaToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.BlueToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.GreenToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.HotPinkToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.RedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.GoldToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -328,7 +328,7 @@ namespace speech2
             //
             //OptionsToolStripMenuItem
             //
-            this.OptionsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.noneToolStripMenuItem, this.SadsaToolStripMenuItem, this.SadsaToolStripMenuItem1, this.HotPinkToolStripMenuItem, this.RedToolStripMenuItem, this.GoldToolStripMenuItem, this.YellowToolStripMenuItem, this.MoreToolStripMenuItem });
+            this.OptionsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.noneToolStripMenuItem, this.BlueToolStripMenuItem1, this.GreenToolStripMenuItem1, this.HotPinkToolStripMenuItem, this.RedToolStripMenuItem, this.GoldToolStripMenuItem, this.YellowToolStripMenuItem, this.MoreToolStripMenuItem });
             this.OptionsToolStripMenuItem.Name = "OptionsToolStripMenuItem";
             this.OptionsToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.OptionsToolStripMenuItem.Text = "&Background";
@@ -339,17 +339,17 @@ namespace speech2
             this.noneToolStripMenuItem.Size = new System.Drawing.Size(121, 22);
             this.noneToolStripMenuItem.Text = "None";
             //
-            //SadsaToolStripMenuItem
+            //BlueToolStripMenuItem1
             //
-            this.SadsaToolStripMenuItem.Name = "SadsaToolStripMenuItem";
-            this.SadsaToolStripMenuItem.Size = new System.Drawing.Size(121, 22);
-            this.SadsaToolStripMenuItem.Text = "Blue";
+            this.BlueToolStripMenuItem1.Name = "BlueToolStripMenuItem1";
+            this.BlueToolStripMenuItem1.Size = new System.Drawing.Size(121, 22);
+            this.BlueToolStripMenuItem1.Text = "Blue";
             //
-            //SadsaToolStripMenuItem1
+            //GreenToolStripMenuItem1
             //
-            this.SadsaToolStripMenuItem1.Name = "SadsaToolStripMenuItem1";
-            this.SadsaToolStripMenuItem1.Size = new System.Drawing.Size(121, 22);
-            this.SadsaToolStripMenuItem1.Text = "Green";
+            this.GreenToolStripMenuItem1.Name = "GreenToolStripMenuItem1";
+            this.GreenToolStripMenuItem1.Size = new System.Drawing.Size(121, 22);
+            this.GreenToolStripMenuItem1.Text = "Green";
             //
             //HotPinkToolStripMenuItem
             //
@@ -915,29 +915,29 @@ namespace speech2
             }
         }
 
-        internal virtual System.Windows.Forms.ToolStripMenuItem SadsaToolStripMenuItem
+        internal virtual System.Windows.Forms.ToolStripMenuItem BlueToolStripMenuItem1
         {
-            get { return _SadsaToolStripMenuItem; }
+            get { return _BlueToolStripMenuItem1; }
             set
             {
-                if (_SadsaToolStripMenuItem != null)
-                    _SadsaToolStripMenuItem.Click -= SadsaToolStripMenuItem_Click;
-                _SadsaToolStripMenuItem = value;
-                if (_SadsaToolStripMenuItem != null)
-                    _SadsaToolStripMenuItem.Click += SadsaToolStripMenuItem_Click;
+                if (_BlueToolStripMenuItem1 != null)
+                    _BlueToolStripMenuItem1.Click -= BlueToolStripMenuItem1_Click;
+                _BlueToolStripMenuItem1 = value;
+                if (_BlueToolStripMenuItem1 != null)
+                    _BlueToolStripMenuItem1.Click += BlueToolStripMenuItem1_Click;
             }
         }
 
-        internal virtual System.Windows.Forms.ToolStripMenuItem SadsaToolStripMenuItem1
+        internal virtual System.Windows.Forms.ToolStripMenuItem GreenToolStripMenuItem1
         {
-            get { return _SadsaToolStripMenuItem1; }
+            get { return _GreenToolStripMenuItem1; }
             set
             {
-                if (_SadsaToolStripMenuItem1 != null)
-                    _SadsaToolStripMenuItem1.Click -= SadsaToolStripMenuItem1_Click;
-                _SadsaToolStripMenuItem1 = value;
-                if (_SadsaToolStripMenuItem1 != null)
-                    _SadsaToolStripMenuItem1.Click += SadsaToolStripMenuItem1_Click;
+                if (_GreenToolStripMenuItem1 != null)
+                    _GreenToolStripMenuItem1.Click -= GreenToolStripMenuItem1_Click;
+                _GreenToolStripMenuItem1 = value;
+                if (_GreenToolStripMenuItem1 != null)
+                    _GreenToolStripMenuItem1.Click += GreenToolStripMenuItem1_Click;
             }
         }
 

@@ -305,12 +305,12 @@ namespace speech2
             RichTextBox1.BackColor = Color.White;
         }
 
-        private void SadsaToolStripMenuItem_Click(object sender, EventArgs e)
+        private void BlueToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             RichTextBox1.BackColor = Color.Blue;
         }
 
-        private void SadsaToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void GreenToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             RichTextBox1.BackColor = Color.Green;
         }

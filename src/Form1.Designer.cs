@@ -39,9 +39,9 @@ namespace speech2
         private System.Windows.Forms.ToolStripMenuItem _CopyToolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem _PasteToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem _SelectAllToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem _ToolsToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem _CustomizeToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem _OptionsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem _FormatToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem _FontToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem _BackgroundToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem _FindToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem _noneToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem _BlueToolStripMenuItem1;
@@ -109,9 +109,9 @@ namespace speech2
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.SelectAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.FindToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ToolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.CustomizeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.OptionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.FormatToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.FontToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.BackgroundToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.noneToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BlueToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.GreenToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -172,7 +172,7 @@ namespace speech2
             //
             //MenuStrip1
             //
-            this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.FileToolStripMenuItem1, this.EditToolStripMenuItem1, this.ToolsToolStripMenuItem, this.SpeechToolStripMenuItem });
+            this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.FileToolStripMenuItem1, this.EditToolStripMenuItem1, this.FormatToolStripMenuItem, this.SpeechToolStripMenuItem });
             this.MenuStrip1.Location = new System.Drawing.Point(0, 0);
             this.MenuStrip1.Name = "MenuStrip1";
             this.MenuStrip1.Size = new System.Drawing.Size(619, 24);
@@ -313,25 +313,25 @@ namespace speech2
             this.FindToolStripMenuItem.Size = new System.Drawing.Size(150, 22);
             this.FindToolStripMenuItem.Text = "Find.....";
             //
-            //ToolsToolStripMenuItem
+            //FormatToolStripMenuItem
             //
-            this.ToolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.CustomizeToolStripMenuItem, this.OptionsToolStripMenuItem, this.ForeColorToolStripMenuItem });
-            this.ToolsToolStripMenuItem.Name = "ToolsToolStripMenuItem";
-            this.ToolsToolStripMenuItem.Size = new System.Drawing.Size(53, 20);
-            this.ToolsToolStripMenuItem.Text = "F&ormat";
+            this.FormatToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.FontToolStripMenuItem, this.BackgroundToolStripMenuItem, this.ForeColorToolStripMenuItem });
+            this.FormatToolStripMenuItem.Name = "FormatToolStripMenuItem";
+            this.FormatToolStripMenuItem.Size = new System.Drawing.Size(53, 20);
+            this.FormatToolStripMenuItem.Text = "F&ormat";
             //
-            //CustomizeToolStripMenuItem
+            //FontToolStripMenuItem
             //
-            this.CustomizeToolStripMenuItem.Name = "CustomizeToolStripMenuItem";
-            this.CustomizeToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.CustomizeToolStripMenuItem.Text = "Font";
+            this.FontToolStripMenuItem.Name = "FontToolStripMenuItem";
+            this.FontToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.FontToolStripMenuItem.Text = "Font";
             //
-            //OptionsToolStripMenuItem
+            //BackgroundToolStripMenuItem
             //
-            this.OptionsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.noneToolStripMenuItem, this.BlueToolStripMenuItem1, this.GreenToolStripMenuItem1, this.HotPinkToolStripMenuItem, this.RedToolStripMenuItem, this.GoldToolStripMenuItem, this.YellowToolStripMenuItem, this.MoreToolStripMenuItem });
-            this.OptionsToolStripMenuItem.Name = "OptionsToolStripMenuItem";
-            this.OptionsToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.OptionsToolStripMenuItem.Text = "&Background";
+            this.BackgroundToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.noneToolStripMenuItem, this.BlueToolStripMenuItem1, this.GreenToolStripMenuItem1, this.HotPinkToolStripMenuItem, this.RedToolStripMenuItem, this.GoldToolStripMenuItem, this.YellowToolStripMenuItem, this.MoreToolStripMenuItem });
+            this.BackgroundToolStripMenuItem.Name = "BackgroundToolStripMenuItem";
+            this.BackgroundToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.BackgroundToolStripMenuItem.Text = "&Background";
             //
             //noneToolStripMenuItem
             //
@@ -850,42 +850,42 @@ namespace speech2
             }
         }
 
-        internal virtual System.Windows.Forms.ToolStripMenuItem ToolsToolStripMenuItem
+        internal virtual System.Windows.Forms.ToolStripMenuItem FormatToolStripMenuItem
         {
-            get { return _ToolsToolStripMenuItem; }
+            get { return _FormatToolStripMenuItem; }
             set
             {
-                if (_ToolsToolStripMenuItem != null)
-                    _ToolsToolStripMenuItem.Click -= ToolsToolStripMenuItem_Click;
-                _ToolsToolStripMenuItem = value;
-                if (_ToolsToolStripMenuItem != null)
-                    _ToolsToolStripMenuItem.Click += ToolsToolStripMenuItem_Click;
+                if (_FormatToolStripMenuItem != null)
+                    _FormatToolStripMenuItem.Click -= FormatToolStripMenuItem_Click;
+                _FormatToolStripMenuItem = value;
+                if (_FormatToolStripMenuItem != null)
+                    _FormatToolStripMenuItem.Click += FormatToolStripMenuItem_Click;
             }
         }
 
-        internal virtual System.Windows.Forms.ToolStripMenuItem CustomizeToolStripMenuItem
+        internal virtual System.Windows.Forms.ToolStripMenuItem FontToolStripMenuItem
         {
-            get { return _CustomizeToolStripMenuItem; }
+            get { return _FontToolStripMenuItem; }
             set
             {
-                if (_CustomizeToolStripMenuItem != null)
-                    _CustomizeToolStripMenuItem.Click -= CustomizeToolStripMenuItem_Click;
-                _CustomizeToolStripMenuItem = value;
-                if (_CustomizeToolStripMenuItem != null)
-                    _CustomizeToolStripMenuItem.Click += CustomizeToolStripMenuItem_Click;
+                if (_FontToolStripMenuItem != null)
+                    _FontToolStripMenuItem.Click -= FontToolStripMenuItem_Click;
+                _FontToolStripMenuItem = value;
+                if (_FontToolStripMenuItem != null)
+                    _FontToolStripMenuItem.Click += FontToolStripMenuItem_Click;
             }
         }
 
-        internal virtual System.Windows.Forms.ToolStripMenuItem OptionsToolStripMenuItem
+        internal virtual System.Windows.Forms.ToolStripMenuItem BackgroundToolStripMenuItem
         {
-            get { return _OptionsToolStripMenuItem; }
+            get { return _BackgroundToolStripMenuItem; }
             set
             {
-                if (_OptionsToolStripMenuItem != null)
-                    _OptionsToolStripMenuItem.Click -= OptionsToolStripMenuItem_Click;
-                _OptionsToolStripMenuItem = value;
-                if (_OptionsToolStripMenuItem != null)
-                    _OptionsToolStripMenuItem.Click += OptionsToolStripMenuItem_Click;
+                if (_BackgroundToolStripMenuItem != null)
+                    _BackgroundToolStripMenuItem.Click -= BackgroundToolStripMenuItem_Click;
+                _BackgroundToolStripMenuItem = value;
+                if (_BackgroundToolStripMenuItem != null)
+                    _BackgroundToolStripMenuItem.Click += BackgroundToolStripMenuItem_Click;
             }
         }
 

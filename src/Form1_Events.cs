@@ -123,7 +123,7 @@ namespace speech2
             voiceObj.Speak(RichTextBox1.SelectedText, SpeechVoiceSpeakFlags.SVSFDefault);
         }
 
-        private void CustomizeToolStripMenuItem_Click(object sender, EventArgs e)
+        private void FontToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SpVoice voiceObj = new SpVoice();
             voiceObj.Speak("CHANGE FONT", SpeechVoiceSpeakFlags.SVSFDefault);
@@ -438,7 +438,7 @@ namespace speech2
             voiceObj.Speak("EDIT", SpeechVoiceSpeakFlags.SVSFDefault);
         }
 
-        private void ToolsToolStripMenuItem_Click(object sender, EventArgs e)
+        private void FormatToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SpVoice voiceObj = new SpVoice();
             voiceObj.Speak("FORMAT", SpeechVoiceSpeakFlags.SVSFDefault);
@@ -450,7 +450,7 @@ namespace speech2
             voiceObj.Speak("SPEECH", SpeechVoiceSpeakFlags.SVSFDefault);
         }
 
-        private void OptionsToolStripMenuItem_Click(object sender, EventArgs e)
+        private void BackgroundToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SpVoice voiceObj = new SpVoice();
             voiceObj.Speak("CHANGE BACKGROUND COLOR", SpeechVoiceSpeakFlags.SVSFDefault);

@@ -210,7 +210,7 @@ namespace speech2.Tests
             {
                 pad.Form.FontDialog1.Font = new Font(FontFamily.GenericSerif, 20f, FontStyle.Italic);
                 pad.Page.Select(6, 5);
-                pad.Answering(pad.Form.CustomizeToolStripMenuItem.PerformClick, "OK");
+                pad.Answering(pad.Form.FontToolStripMenuItem.PerformClick, "OK");
                 Assert.Equal(20f, pad.Page.SelectionFont.Size);
                 Assert.True(pad.Page.SelectionFont.Italic);
                 pad.Page.Select(0, 5);
@@ -224,7 +224,7 @@ namespace speech2.Tests
         {
             using (var pad = new Pad())
             {
-                pad.Form.OptionsToolStripMenuItem.PerformClick();
+                pad.Form.BackgroundToolStripMenuItem.PerformClick();
                 pad.Form.HotPinkToolStripMenuItem.PerformClick();
                 Assert.Equal(Color.HotPink, pad.Page.BackColor);
                 pad.Form.ColorDialog1.Color = Color.Gold;

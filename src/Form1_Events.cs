@@ -243,58 +243,58 @@ namespace speech2
         {
             RichTextBox1.Redo();
         }
-        private int flg = 0;
+        private int boldFlag = 0;
         private void ToolStripButton8_Click(object sender, EventArgs e)
         {
-            if (flg == 0)
+            if (boldFlag == 0)
             {
                 SpVoice voiceObj = new SpVoice();
                 voiceObj.Speak("BOLD", SpeechVoiceSpeakFlags.SVSFDefault);
                 RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont ?? RichTextBox1.Font, System.Drawing.FontStyle.Bold);
-                flg = 1;
+                boldFlag = 1;
             }
             else
             {
                 SpVoice voiceObj = new SpVoice();
                 voiceObj.Speak("REGULAR", SpeechVoiceSpeakFlags.SVSFDefault);
                 RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont ?? RichTextBox1.Font, System.Drawing.FontStyle.Regular);
-                flg = 0;
+                boldFlag = 0;
             }
         }
-        private int flg1 = 0;
+        private int italicFlag = 0;
         private void ToolStripButton9_Click(object sender, EventArgs e)
         {
-            if (flg1 == 0)
+            if (italicFlag == 0)
             {
                 SpVoice voiceObj = new SpVoice();
                 voiceObj.Speak("ITALIC", SpeechVoiceSpeakFlags.SVSFDefault);
                 RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont ?? RichTextBox1.Font, System.Drawing.FontStyle.Italic);
-                flg1 = 1;
+                italicFlag = 1;
             }
             else
             {
                 SpVoice voiceObj = new SpVoice();
                 voiceObj.Speak("REGULAR", SpeechVoiceSpeakFlags.SVSFDefault);
                 RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont ?? RichTextBox1.Font, System.Drawing.FontStyle.Regular);
-                flg1 = 0;
+                italicFlag = 0;
             }
         }
-        private int flg2 = 0;
+        private int underlineFlag = 0;
         private void ToolStripButton10_Click(object sender, EventArgs e)
         {
-            if (flg2 == 0)
+            if (underlineFlag == 0)
             {
                 SpVoice voiceObj = new SpVoice();
                 voiceObj.Speak("UNDERLINE", SpeechVoiceSpeakFlags.SVSFDefault);
                 RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont ?? RichTextBox1.Font, System.Drawing.FontStyle.Underline);
-                flg2 = 1;
+                underlineFlag = 1;
             }
             else
             {
                 SpVoice voiceObj = new SpVoice();
                 voiceObj.Speak("REGULAR", SpeechVoiceSpeakFlags.SVSFDefault);
                 RichTextBox1.SelectionFont = new System.Drawing.Font(RichTextBox1.SelectionFont ?? RichTextBox1.Font, System.Drawing.FontStyle.Regular);
-                flg2 = 0;
+                underlineFlag = 0;
             }
         }
 
